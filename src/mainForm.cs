@@ -227,7 +227,7 @@ namespace tag
         #region ============================================ << About (btnabout_Click) >> ============================================
         private void btnabout_Click(object sender, System.EventArgs e)
         {
-            AboutBox frm = new AboutBox();
+            frmAbout frm = new frmAbout();
             DialogResult dialogAbout = frm.ShowDialog();
         }
         #endregion
@@ -264,7 +264,7 @@ namespace tag
         #region ==================================== Click Menumtrip, ListBox ====================================
         private void aboutToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            AboutBox frm = new AboutBox();
+            frmAbout frm = new frmAbout();
             DialogResult dialogAbout = frm.ShowDialog();
         }
         private void openMultiSubsToolStripMenuItem_Click(object sender, System.EventArgs e)

@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace tag
+{
+    /// <summary>
+    /// One test a job of ../shared/JOBS.md, through mainForm as Program starts it. The handlers are
+    /// private, so controls are clicked through their own PerformClick or On... methods; a
+    /// WinForms Timer answers the message boxes and file dialogs that the code shows.
+    /// </summary>
+    public class JobTests : IDisposable
+    {
+        // Mono keeps the process's command line here; LoadFileFromExplorer reads it.
+        [DllImport("__Internal")]
+        static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+        const string Srt = "1\r\n00:00:05,000 --> 00:00:07,000\r\nHello\r\n\r\n2\r\n00:00:08,000 --> 00:00:09,500\r\nBye\r\n";
+        const string OpenWith = @"Software\Microsoft\Windows\CurrentVersion\Explorer\FileExts\.srt\OpenWithList\TextInsertToSrt.exe";
+        static readonly string NL = Environment.NewLine;
+        static readonly string Exe = typeof(mainForm).Assembly.Location;
+        static readonly string SavedText = Path.Combine(Path.GetDirectoryName(Exe), "yourtext.txt");
+        readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+        readonly List<string> shown = new List<string>();
+        DialogResult answer = DialogResult.OK;
+        string pick;
+        mainForm form;
+
+        public JobTests() { File.Delete(SavedText); }
+
+        public void Dispose()
+        {
+            if (form != null) form.Dispose();
+            File.Delete(SavedText);
+            Directory.Delete(dir, true);
+        }
+
+        void Start(params string[] args)
+        {
+            string[] argv = new[] { Exe }.Concat(args).ToArray();
+            mono_runtime_set_main_args(argv.Length, argv);
+            if (form != null) form.Dispose();
+            form = new mainForm();
+            Ui(() => form.Show());
+            shown.Clear();
+        }
+
+        /// <summary>Runs the action while message boxes are answered and dialogs given pick.</summary>
+        void Ui(Action action)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) Answer(f); };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+        }
+
+        void Answer(Form f)
+        {
+            if (f.DialogResult != DialogResult.None) return;
+            if (f.GetType().Name == "MessageBoxForm")
+            {
+                shown.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                f.DialogResult = answer;
+            }
+            else if (f.GetType().Name == "DialogForm")
+            {
+                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = pick;
+                f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            }
+        }
+
+        T Get<T>(string field) { return (T)typeof(mainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form); }
+        string Text(string field) { return Get<Control>(field).Text; }
+
+        void Click(string field)
+        {
+            object item = Get<object>(field);
+            Ui(() => item.GetType().GetMethod("PerformClick").Invoke(item, null));
+        }
+
+        void Raise(string control, string onEvent, EventArgs e)
+        {
+            Ui(() => typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(control), new object[] { e }));
+        }
+
+        void Drop(string control, params string[] files)
+        {
+            Raise(control, "OnDragDrop", new DragEventArgs(new DataObject(DataFormats.FileDrop, files), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+        }
+
+        void Enter(string timing)
+        {
+            Get<TextBox>("txttime").Text = timing;
+            Raise("txttime", "OnKeyPress", new KeyPressEventArgs('\r'));
+        }
+
+        string Write(string name, string content)
+        {
+            string path = Path.Combine(dir, name);
+            File.WriteAllText(path, content);
+            return path;
+        }
+
+        /// <summary>Starts the program and drops a.srt, holding Srt, on it; Your Text is "Hi".</summary>
+        void Opened()
+        {
+            Start();
+            Get<TextBox>("txtyourtext").Text = "Hi";
+            Drop("txtpath", Write("a.srt", Srt));
+        }
+
+        [Fact]
+        public void StartLoadsTheArgumentTheRegistryStateAndTheDefaultText()
+        {
+            Registry.CurrentUser.CreateSubKey(OpenWith).SetValue("application", "TextInsertToSrt.exe");
+            string srt = Write("a.srt", Srt);
+            string[] argv = new[] { Exe, srt };
+            mono_runtime_set_main_args(argv.Length, argv);
+            form = new mainForm();
+            Ui(() => form.Show());
+
+            Assert.Equal(srt, Text("txtpath"));
+            Assert.True(Get<CheckBox>("checkBoxRegistry").Checked);
+            Assert.StartsWith("Not found your input text file!", shown.Last());
+            Assert.Equal("If you love something, you have real courage" + NL + "Arendelle University - The way we see the world", Text("txtyourtext"));
+        }
+    }
+}
