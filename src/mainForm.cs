@@ -131,7 +131,7 @@ namespace tag
                     	// Only lines matching this pattern go into lsttext. Its first and last
                     	// entries become txtfirsttime and txtlasttime, and its count is later used
                     	// as the number of existing cues.
-                    	bool alphas = System.Text.RegularExpressions.Regex.IsMatch(line, @"[0-9]/[0-9]/[0-9]/[0-9]/[0-9][9]/[0-9]-[0-9]/[0-9]/[0-9]/[0-9]/[0-9][9]/[0-9]");  //so gio la so tu  [0-99]
+                    	bool alphas = System.Text.RegularExpressions.Regex.IsMatch(line, @"^[0-9]{2}:[0-9]{2}:[0-9]{2},[0-9]{3} --> [0-9]{2}:[0-9]{2}:[0-9]{2},[0-9]{3}");  //so gio la so tu  [0-99]
                 		if(alphas==true)
                 		{
                 			    int i = lsttext.Items.Add(line.ToString()); // each line to lsttext 

@@ -129,9 +129,45 @@ namespace tag
             Ui(() => form.Show());
 
             Assert.Equal(srt, Text("txtpath"));
+            Assert.Equal("00:00:05,000 --> 00:00:07,000", Text("txtfirsttime"));
             Assert.True(Get<CheckBox>("checkBoxRegistry").Checked);
-            Assert.StartsWith("Not found your input text file!", shown.Last());
+            Assert.StartsWith("Not found your input text file!", Assert.Single(shown));
             Assert.Equal("If you love something, you have real courage" + NL + "Arendelle University - The way we see the world", Text("txtyourtext"));
+        }
+
+        [Fact]
+        public void OpenShowsTheFirstAndLastTimingLines()
+        {
+            Start();
+            pick = Write("a.srt", Srt);
+            Click("openToolStripMenuItem");
+
+            Assert.Equal("00:00:05,000 --> 00:00:07,000", Text("txtfirsttime"));
+            Assert.Equal("00:00:08,000 --> 00:00:09,500", Text("txtlasttime"));
+            Assert.True(Get<Button>("btnsave").Enabled);
+            Assert.Equal(System.Drawing.Color.Green, Get<TextBox>("txttime").ForeColor);
+        }
+
+        [Fact]
+        public void OpenRefusesAByteOrderMarkANonSrtDropAndAFileWithoutTimingLines()
+        {
+            Start();
+            pick = Path.Combine(dir, "bom.srt");
+            File.WriteAllText(pick, Srt, new System.Text.UTF8Encoding(true));
+            Click("button1");
+            Assert.StartsWith("Error on encoding", Assert.Single(shown));
+            Assert.Equal("", Text("txtpath") + Text("txtfirsttime"));
+
+            pick = Write("plain.srt", Srt);
+            Click("button1");
+            Assert.Equal("00:00:05,000 --> 00:00:07,000", Text("txtfirsttime"));
+
+            Start();
+            Drop("txtpath", Write("a.txt", Srt));
+            Drop("txtpath", Write("b.srt", "1\r\nHello 00:00:05,000\r\n\r\n2\r\nBye\r\n"));
+            Assert.Equal(new[] { "Wrong File", "Invalid SRT file" }, shown.Select(s => s.Split(':')[0]));
+            Assert.Equal("", Text("txtfirsttime") + Text("txtlasttime"));
+            Assert.False(Get<Button>("btnsave").Enabled);
         }
     }
 }
