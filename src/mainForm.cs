@@ -865,7 +865,7 @@ namespace tag
         {
             Version latestVersion = null;
             string downloadUrl = "";
-            string updatefile = "https://updates.example/TextInsertToSrt/Update/Version.xml";
+            string updatefile = System.Configuration.ConfigurationManager.AppSettings["UpdateUrl"];
 
             // Only a document whose root element is TextInsertToSrt_Releases is read. Each text
             // node is assigned by the name of the last element opened, so with repeated version or

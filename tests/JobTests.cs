@@ -169,5 +169,19 @@ namespace tag
             Assert.Equal("", Text("txtfirsttime") + Text("txtlasttime"));
             Assert.False(Get<Button>("btnsave").Enabled);
         }
+
+        [Theory]
+        [InlineData("9.9.0.0", "Notification: There is a new version was found. Do you want to download latest version?")]
+        [InlineData("0.9", "TextInsertToSrt: You are using newest version.")]
+        [InlineData("x.y", "Error: ")]
+        public void CheckForUpdatesComparesTheServedVersion(string version, string first)
+        {
+            // tests/App.config points UpdateUrl at Version.xml in the working folder.
+            File.WriteAllText("Version.xml", "<TextInsertToSrt_Releases><version>" + version + "</version><url>http://127.0.0.1/</url></TextInsertToSrt_Releases>");
+            Start();
+            answer = DialogResult.No;
+            Ui(() => typeof(mainForm).GetMethod("CheckUpdate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+            Assert.StartsWith(first, shown.First());
+        }
     }
 }
