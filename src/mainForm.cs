@@ -755,7 +755,7 @@ namespace tag
                     if (regkeyopen != null)
                     {
                         RegistryKey regkey1 = Registry.ClassesRoot.OpenSubKey("Applications", true);
-                        regkey1.DeleteSubKeyTree(@"TextInsertToSrt.exe");
+                        regkey1.DeleteSubKeyTree(@"TextInsertToSrt.exe", false);
 
                         RegistryKey regkey3 = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\FileExts\\.srt\\OpenWithList\\TextInsertToSrt.exe", true);
                         // The key is kept and its value set to "remove", which

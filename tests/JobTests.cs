@@ -170,6 +170,22 @@ namespace tag
             Assert.False(Get<Button>("btnsave").Enabled);
         }
 
+        [Fact]
+        public void RegistrationIsCheckedAtTheNextStartAndUncheckingRemovesIt()
+        {
+            Registry.ClassesRoot.CreateSubKey("Applications"); // as on Windows, where it always exists
+            Registry.CurrentUser.CreateSubKey(OpenWith).SetValue("application", "remove");
+            Start();
+            Raise("checkBoxRegistry", "OnClick", EventArgs.Empty);
+            Start();
+            Assert.True(Get<CheckBox>("checkBoxRegistry").Checked);
+
+            Raise("checkBoxRegistry", "OnClick", EventArgs.Empty);
+            Assert.StartsWith("Notification: Deleted from list succesfully!", Assert.Single(shown));
+            Start();
+            Assert.False(Get<CheckBox>("checkBoxRegistry").Checked);
+        }
+
         [Theory]
         [InlineData("9.9.0.0", "Notification: There is a new version was found. Do you want to download latest version?")]
         [InlineData("0.9", "TextInsertToSrt: You are using newest version.")]
