@@ -38,6 +38,7 @@ namespace tag
 
         public void Dispose()
         {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
             if (form != null) form.Dispose();
             File.Delete(SavedText);
             Directory.Delete(dir, true);
@@ -171,6 +172,111 @@ namespace tag
         }
 
         [Fact]
+        public void InsertAtTopWritesCueOneBeforeTheFormerContent()
+        {
+            Opened();
+            Click("rbfirst");
+            Get<TextBox>("txttime").Text = "00:00:01,000 --> 00:00:04,000 ";
+            Click("btnsave");
+
+            Assert.Equal("1" + NL + "00:00:01,000 --> 00:00:04,000 " + NL + "Hi" + NL + NL + Srt + NL, File.ReadAllText(Text("txtpath")));
+        }
+
+        [Fact]
+        public void InsertAtEndAppendsTheProposedCueAndNeedsAChoice()
+        {
+            Opened();
+            Click("btnsave");
+            Assert.StartsWith("Please choose input type!: You have not chosen the input type.", Assert.Single(shown));
+            Assert.Equal(Srt, File.ReadAllText(Text("txtpath")));
+
+            Click("rbend");
+            Assert.Equal("00:00:11,500 --> 00:00:15,500 ", Text("txttime"));
+            Click("btnsave");
+            Assert.Equal(Srt + NL + "3" + NL + "00:00:11,500 --> 00:00:15,500 " + NL + "Hi" + NL, File.ReadAllText(Text("txtpath")));
+        }
+
+        [Fact]
+        public void EnterColoursTheTimingAndTopRestoresIt()
+        {
+            Opened();
+            TextBox txttime = Get<TextBox>("txttime");
+            Click("rbfirst");
+            Enter("00:00:01,000 --> 00:00:06,000 ");
+            Assert.Equal(System.Drawing.Color.Red, txttime.ForeColor);
+            Enter("00:00:01,000 --> 00:00:05,000 ");
+            Assert.Equal(System.Drawing.Color.Green, txttime.ForeColor);
+
+            Click("rbend");
+            Assert.Equal(System.Drawing.Color.Green, txttime.ForeColor);
+            Enter("00:00:09,000 --> 00:00:12,000 ");
+            Assert.Equal(System.Drawing.Color.Red, txttime.ForeColor);
+
+            Click("rbfirst");
+            Assert.Equal("00:00:01,000 --> 00:00:05,000 ", txttime.Text);
+            shown.Clear();
+            Enter("00:00:01");
+            Assert.StartsWith("Invalid SRT: Please enter your subtitle text correct SRT format!", Assert.Single(shown));
+        }
+
+        [Fact]
+        public void BatchListTakesSrtDropsRemovesAndCleans()
+        {
+            Start();
+            Drop("lstMultiSubs", Write("a.srt", Srt), Write("a.txt", Srt), Write("b.srt", Srt));
+            ListBox list = Get<ListBox>("lstMultiSubs");
+            Assert.Equal(2, list.Items.Count);
+            Assert.StartsWith("Wrong File", Assert.Single(shown));
+
+            Click("btnRemoveItem");
+            Assert.StartsWith("Error Selected! ", shown.Last());
+            Ui(() => list.SelectedIndex = 1);
+            Assert.Equal("00:00:08,000 --> 00:00:09,500", Text("txtlasttime"));
+            Assert.True(Get<Button>("btnsaveall").Enabled);
+            Click("btnRemoveItem");
+            Assert.Equal(new[] { Path.Combine(dir, "a.srt") }, list.Items.Cast<string>());
+
+            Click("btnCleanList");
+            Assert.Empty(list.Items);
+            Assert.False(Get<Button>("btnsaveall").Enabled);
+        }
+
+        [Fact]
+        public void BatchInsertGivesEachFileItsOwnCue()
+        {
+            const string Other = "1\r\n01:00:00,000 --> 01:00:59,000\r\nOne\r\n";
+            Start();
+            Get<TextBox>("txtyourtext").Text = "Hi";
+            string a = Write("a.srt", Srt), b = Write("b.srt", Other);
+            Drop("lstMultiSubs", a, b);
+            Ui(() => Get<ListBox>("lstMultiSubs").SelectedIndex = 0);
+            Click("rbend");
+            Get<CheckBox>("ckbxDisableNotification").Checked = true;
+            shown.Clear();
+            Click("btnsaveall");
+
+            Assert.Equal(Srt + NL + "3" + NL + "00:00:11,500 --> 00:00:15,500 " + NL + "Hi" + NL, File.ReadAllText(a));
+            Assert.Equal(Other + NL + "2" + NL + "01:01:01,000 --> 01:01:05,000 " + NL + "Hi" + NL, File.ReadAllText(b));
+            Assert.StartsWith("Inserted to end of Srt!", Assert.Single(shown));
+
+            Click("rbfirst");
+            Get<TextBox>("txttime").Text = "00:00:01,000 --> 00:00:04,000 ";
+            Click("btnsaveall");
+            Assert.StartsWith("1" + NL + "00:00:01,000 --> 00:00:04,000 " + NL + "Hi" + NL + NL + Srt, File.ReadAllText(a));
+            Assert.StartsWith("1" + NL + "00:00:01,000 --> 00:00:04,000 " + NL + "Hi" + NL + NL + Other, File.ReadAllText(b));
+        }
+
+        [Fact]
+        public void SavedTextIsReadBackAtTheNextStart()
+        {
+            Start();
+            Get<TextBox>("txtyourtext").Text = "Saved text";
+            Click("btnSaveyourText");
+            Start();
+            Assert.Equal("Saved text" + NL, Text("txtyourtext"));
+        }
+
+        [Fact]
         public void RegistrationIsCheckedAtTheNextStartAndUncheckingRemovesIt()
         {
             Registry.ClassesRoot.CreateSubKey("Applications"); // as on Windows, where it always exists
@@ -198,6 +304,53 @@ namespace tag
             answer = DialogResult.No;
             Ui(() => typeof(mainForm).GetMethod("CheckUpdate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
             Assert.StartsWith(first, shown.First());
+        }
+
+        [Fact]
+        public void AboutOpensAndClosesTheAboutWindow()
+        {
+            Start();
+            Click("helpToolStripMenuItem");
+            Form about = Application.OpenForms.OfType<frmAbout>().Single();
+            Assert.Contains(about.Controls.Cast<Control>(), c => c.Text == "Jordan Vale in Riverton");
+            Assert.Contains(about.Controls.Cast<Control>(), c => c.Text.StartsWith("TextInsertToSrt 1.0"));
+            about.AcceptButton.PerformClick();
+            Assert.True(about.IsDisposed);
+        }
+
+        [Fact]
+        public void MinimisingHidesToTheTrayAndShowAndExitWork()
+        {
+            Start();
+            NotifyIcon tray = Get<NotifyIcon>("mynotify");
+            form.WindowState = FormWindowState.Minimized;
+            Assert.True(Settled(() => !form.Visible));
+            Assert.True(tray.Visible);
+            Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "BalloonWindow");
+
+            Click("restoreToolStripMenuItem");
+            Assert.True(Settled(() => OnScreen(form)));
+            Assert.False(tray.Visible);
+
+            Click("exitToolStripMenuItem");
+            Assert.True(form.IsDisposed);
+        }
+
+        /// <summary>Lets the window manager answer, 5 s at most, until the condition holds.</summary>
+        static bool Settled(Func<bool> condition)
+        {
+            for (int i = 0; i < 50 && !condition(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+            return condition();
+        }
+
+        /// <summary>
+        /// Whether Mono has the form's X window mapped. Form.Visible stays false after a restore
+        /// from the tray under Mono, though the window is back on the screen.
+        /// </summary>
+        static bool OnScreen(Form f)
+        {
+            Type hwnd = typeof(Form).Assembly.GetType("System.Windows.Forms.Hwnd");
+            return (bool)hwnd.GetProperty("Mapped").GetValue(hwnd.GetMethod("ObjectFromHandle").Invoke(null, new object[] { f.Handle }));
         }
     }
 }
