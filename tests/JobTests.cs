@@ -44,14 +44,17 @@ namespace tag
             Directory.Delete(dir, true);
         }
 
-        void Start(params string[] args)
+        /// <summary>Starts the program with args after the exe; returns the messages it showed.</summary>
+        List<string> Start(params string[] args)
         {
             string[] argv = new[] { Exe }.Concat(args).ToArray();
             mono_runtime_set_main_args(argv.Length, argv);
             if (form != null) form.Dispose();
             form = new mainForm();
             Ui(() => form.Show());
+            List<string> atStart = shown.ToList();
             shown.Clear();
+            return atStart;
         }
 
         /// <summary>Runs the action while message boxes are answered and dialogs given pick.</summary>
@@ -124,15 +127,12 @@ namespace tag
         {
             Registry.CurrentUser.CreateSubKey(OpenWith).SetValue("application", "TextInsertToSrt.exe");
             string srt = Write("a.srt", Srt);
-            string[] argv = new[] { Exe, srt };
-            mono_runtime_set_main_args(argv.Length, argv);
-            form = new mainForm();
-            Ui(() => form.Show());
+            List<string> atStart = Start(srt);
 
             Assert.Equal(srt, Text("txtpath"));
             Assert.Equal("00:00:05,000 --> 00:00:07,000", Text("txtfirsttime"));
             Assert.True(Get<CheckBox>("checkBoxRegistry").Checked);
-            Assert.StartsWith("Not found your input text file!", Assert.Single(shown));
+            Assert.StartsWith("Not found your input text file!", Assert.Single(atStart));
             Assert.Equal("If you love something, you have real courage" + NL + "Arendelle University - The way we see the world", Text("txtyourtext"));
         }
 
