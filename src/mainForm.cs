@@ -104,6 +104,7 @@ namespace tag
                     txtpath.Text = "";
                     txtfirsttime.Text ="";
                     txtlasttime.Text="";
+                    this.btnsave.Enabled = false;
                     this.txttime.ForeColor = Color.Black;
                 }
                 else
@@ -154,23 +155,32 @@ namespace tag
             			        txtfirsttime.Text = lsttext.Items[0].ToString();
 			                    this.txtlasttime.Text = lsttext.Items[p-1].ToString();
 			                    this.btnsave.Enabled = true;
-                                string lasttime = txtfirsttime.Text;
-                                // The first 12 characters of a timing line are its start time,
-                                // "HH:mm:ss,fff"; ParseExact accepts only that exact shape.
-                                string reslts = lasttime.Substring(0, 12);
-                                DateTime time = DateTime.ParseExact(reslts, "HH:mm:ss,fff", System.Globalization.CultureInfo.InvariantCulture);
-                                string lasttime1 = txttime.Text;
-                                string reslts1 = lasttime1.Substring(0, 12);
-                                DateTime time1 = DateTime.ParseExact(reslts1, "HH:mm:ss,fff", System.Globalization.CultureInfo.InvariantCulture);
-                                // Red means the proposed start in txttime is later than the first
-                                // cue's start; green otherwise.
-                                if (time1 > time)
+                                // A malformed txttime or first timing shows the format message and
+                                // leaves the colour as it was, as in CompareTimeSRT.
+                                try
                                 {
-                                    txttime.ForeColor = Color.Red;
+                                    string lasttime = txtfirsttime.Text;
+                                    // The first 12 characters of a timing line are its start time,
+                                    // "HH:mm:ss,fff"; ParseExact accepts only that exact shape.
+                                    string reslts = lasttime.Substring(0, 12);
+                                    DateTime time = DateTime.ParseExact(reslts, "HH:mm:ss,fff", System.Globalization.CultureInfo.InvariantCulture);
+                                    string lasttime1 = txttime.Text;
+                                    string reslts1 = lasttime1.Substring(0, 12);
+                                    DateTime time1 = DateTime.ParseExact(reslts1, "HH:mm:ss,fff", System.Globalization.CultureInfo.InvariantCulture);
+                                    // Red means the proposed start in txttime is later than the first
+                                    // cue's start; green otherwise.
+                                    if (time1 > time)
+                                    {
+                                        txttime.ForeColor = Color.Red;
+                                    }
+                                    else
+                                    {
+                                        txttime.ForeColor = Color.Green;
+                                    }
                                 }
-                                else
+                                catch (Exception)
                                 {
-                                    txttime.ForeColor = Color.Green;
+                                    MessageBox.Show("Please enter your subtitle text correct SRT format! Ex: SRT's format: 00:00:00,000", "Invalid SRT", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                                 }
                             }
         }
@@ -187,15 +197,15 @@ namespace tag
                 		// The whole file is read and the reader closed before the writer opens,
                 		// because StreamWriter(path) truncates the file on open. The new cue is
                 		// written as number 1 followed by a blank line, then the former content
-                		// unchanged.
-                		StreamReader sr = new StreamReader(this.txtpath.Text);
+                		// unchanged, both in Encoding.Default, the ANSI code page the tool asks for.
+                		StreamReader sr = new StreamReader(this.txtpath.Text, System.Text.Encoding.Default);
                         lstbox2.Items.Clear();
                  		// lstbox2 is a hidden list box used as a buffer; it holds the whole file
                  		// as one item.
                  		int i = lstbox2.Items.Add(sr.ReadToEnd());
                         
                         sr.Close();
-                		StreamWriter sw = new StreamWriter(this.txtpath.Text);
+                		StreamWriter sw = new StreamWriter(this.txtpath.Text, false, System.Text.Encoding.Default);
                 	    sw.WriteLine("1" + Environment.NewLine  + this.txttime.Text + Environment.NewLine  + this.txtyourtext.Text + Environment.NewLine) ;
                         
                 		foreach (string s in lstbox2.Items)
@@ -211,7 +221,7 @@ namespace tag
                 		// the new cue from the last one with a blank line. Its number is the count
                 		// of timing lines plus one, so 120 timing lines give cue 121. This count
                 		// is only right after ReadFiles ran on this same file.
-                		StreamWriter sw = new StreamWriter(this.txtpath.Text, true);
+                		StreamWriter sw = new StreamWriter(this.txtpath.Text, true, System.Text.Encoding.Default);
                         num = this.lsttext.Items.Count;
                 		sw.WriteLine(Environment.NewLine + (num+1) +Environment.NewLine+ this.txttime.Text + Environment.NewLine + this.txtyourtext.Text );
                 		sw.Close();
@@ -331,11 +341,11 @@ namespace tag
                             string strpath = strpathfirst.ToString();
                 		    // This follows the same read-all-then-truncate order as the
                 		    // single-file Top insert. Every file gets the same txttime and text.
-                		    StreamReader sr = new StreamReader(strpath);
+                		    StreamReader sr = new StreamReader(strpath, System.Text.Encoding.Default);
                             lstbox2.Items.Clear();
                      		int i =lstbox2.Items.Add(sr.ReadToEnd());
                             sr.Close();
-                		    StreamWriter sw = new StreamWriter(strpath);
+                		    StreamWriter sw = new StreamWriter(strpath, false, System.Text.Encoding.Default);
                             sw.WriteLine("1" + Environment.NewLine  + this.txttime.Text + Environment.NewLine  + this.txtyourtext.Text + Environment.NewLine) ;
                 		    foreach (string s in lstbox2.Items)
                         	{
@@ -352,16 +362,19 @@ namespace tag
                             // txtlasttime from that file, then GenerateLastTime recomputes txttime
                             // from its last cue, and only after that are the cue count and timing
                             // taken. Reordering these steps would stamp one file's number or
-                            // timing onto another. Every file may raise its own message boxes, and
-                            // ckbxDisableNotification silences only the one from GenerateLastTime.
+                            // timing onto another. A file without timing lines, or whose timing cannot
+                            // be generated, is left as it is. Every file may raise its own message
+                            // boxes, and ckbxDisableNotification silences only the one from
+                            // GenerateLastTime.
                             foreach (string item in lstMultiSubs.Items)
                             {
                                     string strpathfirst = item;
                                     string strpath = strpathfirst.ToString();
                                     String[] srt = File.ReadAllLines(item);
                                     ReadFiles(srt);
-                                    GenerateLastTime(this.txtlasttime.Text);
-                                 	StreamWriter sw = new StreamWriter(strpath, true);
+                                    if (this.lsttext.Items.Count == 0 || !GenerateLastTime(this.txtlasttime.Text))
+                                        continue;
+                                 	StreamWriter sw = new StreamWriter(strpath, true, System.Text.Encoding.Default);
                                     num = this.lsttext.Items.Count;
                                     sw.WriteLine(Environment.NewLine + (num+1) +Environment.NewLine+ this.txttime.Text + Environment.NewLine + this.txtyourtext.Text );
                                     sw.Close();
@@ -423,8 +436,9 @@ namespace tag
         /// Proposes the timing for a cue appended after the last one. It starts 2 s after the last
         /// cue ends and lasts 4 s, so a last end of 00:10:59,500 gives "00:11:01,500 --&gt;
         /// 00:11:05,500 ". The result goes into txttime and is then checked by CompareTimeSRT.
+        /// Returns false, with txttime unchanged, when the last timing cannot be read.
         /// </summary>
-        private void GenerateLastTime(string lasttime)
+        private bool GenerateLastTime(string lasttime)
         {
             try
             {
@@ -472,12 +486,13 @@ namespace tag
                    DialogResult dialog1 = MessageBox.Show("The time line after the end of your SRT has been generated in New Time Line.", "Generate Last Time", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 CompareTimeSRT(txtfirsttime.Text, txtlasttime.Text);   // Kiểm tra giờ đầu và cuối có nhỏ hơn thời gian chương trình
+                return true;
             }
             catch
             {
                DialogResult dialog1 = MessageBox.Show( "The value of this text box is not correct subtitle format!" + "\r\n" +
                "Please enter correct SRT's format hour:min:sec,millisec then Enter again or check again your SRT file!", "Invalid SRT", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
-
+               return false;
             }
         }
         #endregion
@@ -636,7 +651,7 @@ namespace tag
 
         private void mynotify_MouseClick(object sender, MouseEventArgs e)
         {
-            // The tray menu is attached on the first click on the icon rather than at start-up.
+            // The tray menu is attached at start-up too, so that the first right-click shows it.
             mynotify.ContextMenuStrip = ContecMenu_notifi;
         }
 
@@ -713,18 +728,18 @@ namespace tag
         /// </summary>
         private void checkBoxRegistry_Click(object sender, System.EventArgs e)
         {
-            RegistryKey regkeyd = Registry.ClassesRoot.OpenSubKey("Applications", true);
-            RegistryKey regkeyopen = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\FileExts\\.srt\\OpenWithList", true);
-
             try
             {
+                RegistryKey regkeyd = Registry.ClassesRoot.OpenSubKey("Applications\\TextInsertToSrt.exe", true);
+                RegistryKey regkeyopen = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\FileExts\\.srt\\OpenWithList", true);
+
                 if (checkBoxRegistry.Checked)
                 {
                     if (regkeyd == null)
                     {
-                        // This is written only when HKEY_CLASSES_ROOT\Applications could not be
-                        // opened. Writing under HKEY_CLASSES_ROOT needs the matching rights, and a
-                        // refusal ends in the catch below.
+                        // This is written only when HKEY_CLASSES_ROOT\Applications\TextInsertToSrt.exe
+                        // could not be opened. Writing under HKEY_CLASSES_ROOT needs the matching
+                        // rights, and a refusal ends in the catch below.
                         RegistryKey regkey = Registry.ClassesRoot.CreateSubKey("Applications");
                         regkey.SetValue("", System.Windows.Forms.Application.ExecutablePath);
                         regkey = Registry.ClassesRoot.CreateSubKey("applications\\TextInsertToSrt.exe\\shell\\open\\command");
@@ -782,7 +797,7 @@ namespace tag
         {
             System.Text.Encoding ecoding = System.Text.Encoding.Default;
             byte[] fileBuffer = new byte[4];
-            System.IO.FileStream fileStream = new System.IO.FileStream(srcFile, System.IO.FileMode.Open);
+            System.IO.FileStream fileStream = new System.IO.FileStream(srcFile, System.IO.FileMode.Open, System.IO.FileAccess.Read);
             int elements = fileStream.Read(fileBuffer, 0, 4);
             fileStream.Close();
 
@@ -909,6 +924,7 @@ namespace tag
             catch (Exception ex)
             {
                 DialogResult dialog = MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             finally
             {
@@ -925,7 +941,7 @@ namespace tag
                 string title = "Notification";
                 string message = "There is a new version was found. Do you want to download latest version?";
 
-                if (DialogResult.Yes == MessageBox.Show(this, message, title, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1))
+                if (DialogResult.Yes == MessageBox.Show(message, title, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1))
                 {
                     System.Diagnostics.Process.Start(downloadUrl);
                 }
@@ -1362,6 +1378,7 @@ namespace tag
             this.mynotify.BalloonTipTitle = "TextInsertToSrt";
             this.mynotify.Icon = ((System.Drawing.Icon)(resources.GetObject("mynotify.Icon")));
             this.mynotify.Text = "TextInsertToSrt";
+            this.mynotify.ContextMenuStrip = this.ContecMenu_notifi;
             this.mynotify.DoubleClick += new System.EventHandler(this.mynotify_DoubleClick);
             this.mynotify.MouseClick += new System.Windows.Forms.MouseEventHandler(this.mynotify_MouseClick);
             // 

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -147,6 +148,11 @@ namespace tag
             Assert.Equal("00:00:08,000 --> 00:00:09,500", Text("txtlasttime"));
             Assert.True(Get<Button>("btnsave").Enabled);
             Assert.Equal(System.Drawing.Color.Green, Get<TextBox>("txttime").ForeColor);
+
+            Get<TextBox>("txttime").Text = "00:00";
+            Click("openToolStripMenuItem");
+            Assert.StartsWith("Invalid SRT: Please enter your subtitle text correct SRT format!", Assert.Single(shown));
+            Assert.True(Get<Button>("btnsave").Enabled);
         }
 
         [Fact]
@@ -162,6 +168,9 @@ namespace tag
             pick = Write("plain.srt", Srt);
             Click("button1");
             Assert.Equal("00:00:05,000 --> 00:00:07,000", Text("txtfirsttime"));
+            pick = Path.Combine(dir, "bom.srt");
+            Click("button1");
+            Assert.False(Get<Button>("btnsave").Enabled);
 
             Start();
             Drop("txtpath", Write("a.txt", Srt));
@@ -180,6 +189,23 @@ namespace tag
             Click("btnsave");
 
             Assert.Equal("1" + NL + "00:00:01,000 --> 00:00:04,000 " + NL + "Hi" + NL + NL + Srt + NL, File.ReadAllText(Text("txtpath")));
+
+            // An ANSI file keeps its accents at the top and at the end, and Your Text is written in
+            // its code page: 1252 here, as on a Western Windows (Mono's C locale gives ASCII).
+            FieldInfo ansi = typeof(Encoding).GetField("defaultEncoding", BindingFlags.NonPublic | BindingFlags.Static);
+            Encoding host = Encoding.Default, cp1252 = Encoding.GetEncoding(1252);
+            ansi.SetValue(null, cp1252);
+            try
+            {
+                string accented = Srt.Replace("Hello", "Café");
+                File.WriteAllText(Text("txtpath"), accented, cp1252);
+                Get<TextBox>("txtyourtext").Text = "Hé";
+                Click("btnsave");
+                Click("rbend");
+                Click("btnsave");
+                Assert.Equal(cp1252.GetBytes("1" + NL + "00:00:01,000 --> 00:00:04,000 " + NL + "Hé" + NL + NL + accented + NL + NL + "3" + NL + "00:00:11,500 --> 00:00:15,500 " + NL + "Hé" + NL), File.ReadAllBytes(Text("txtpath")));
+            }
+            finally { ansi.SetValue(null, host); }
         }
 
         [Fact]
@@ -247,8 +273,8 @@ namespace tag
             const string Other = "1\r\n01:00:00,000 --> 01:00:59,000\r\nOne\r\n";
             Start();
             Get<TextBox>("txtyourtext").Text = "Hi";
-            string a = Write("a.srt", Srt), b = Write("b.srt", Other);
-            Drop("lstMultiSubs", a, b);
+            string a = Write("a.srt", Srt), b = Write("b.srt", Other), c = Write("c.srt", "1\r\nHello\r\n");
+            Drop("lstMultiSubs", a, b, c);
             Ui(() => Get<ListBox>("lstMultiSubs").SelectedIndex = 0);
             Click("rbend");
             Get<CheckBox>("ckbxDisableNotification").Checked = true;
@@ -257,7 +283,8 @@ namespace tag
 
             Assert.Equal(Srt + NL + "3" + NL + "00:00:11,500 --> 00:00:15,500 " + NL + "Hi" + NL, File.ReadAllText(a));
             Assert.Equal(Other + NL + "2" + NL + "01:01:01,000 --> 01:01:05,000 " + NL + "Hi" + NL, File.ReadAllText(b));
-            Assert.StartsWith("Inserted to end of Srt!", Assert.Single(shown));
+            Assert.Equal("1\r\nHello\r\n", File.ReadAllText(c));
+            Assert.Equal(new[] { "Invalid SRT file", "Inserted to end of Srt!" }, shown.Select(s => s.Split(':')[0]));
 
             Click("rbfirst");
             Get<TextBox>("txttime").Text = "00:00:01,000 --> 00:00:04,000 ";
@@ -279,10 +306,11 @@ namespace tag
         [Fact]
         public void RegistrationIsCheckedAtTheNextStartAndUncheckingRemovesIt()
         {
-            Registry.ClassesRoot.CreateSubKey("Applications"); // as on Windows, where it always exists
+            Registry.ClassesRoot.CreateSubKey("Applications").DeleteSubKeyTree("TextInsertToSrt.exe", false); // as on Windows, where it always exists
             Registry.CurrentUser.CreateSubKey(OpenWith).SetValue("application", "remove");
             Start();
             Raise("checkBoxRegistry", "OnClick", EventArgs.Empty);
+            Assert.EndsWith("  \"%1\"", Registry.ClassesRoot.OpenSubKey(@"Applications\TextInsertToSrt.exe\shell\open\command").GetValue("") as string);
             Start();
             Assert.True(Get<CheckBox>("checkBoxRegistry").Checked);
 
@@ -290,6 +318,7 @@ namespace tag
             Assert.StartsWith("Notification: Deleted from list succesfully!", Assert.Single(shown));
             Start();
             Assert.False(Get<CheckBox>("checkBoxRegistry").Checked);
+            Assert.Null(Registry.ClassesRoot.OpenSubKey(@"Applications\TextInsertToSrt.exe"));
         }
 
         [Theory]
@@ -303,7 +332,7 @@ namespace tag
             Start();
             answer = DialogResult.No;
             Ui(() => typeof(mainForm).GetMethod("CheckUpdate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
-            Assert.StartsWith(first, shown.First());
+            Assert.StartsWith(first, Assert.Single(shown));
         }
 
         [Fact]
