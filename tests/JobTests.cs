@@ -306,7 +306,7 @@ namespace tag
         [Fact]
         public void RegistrationIsCheckedAtTheNextStartAndUncheckingRemovesIt()
         {
-            Registry.ClassesRoot.CreateSubKey("Applications").DeleteSubKeyTree("TextInsertToSrt.exe", false); // as on Windows, where it always exists
+            Registry.ClassesRoot.CreateSubKey("Applications").DeleteSubKeyTree("TextInsertToSrt.exe", false); // Applications exists, as on Windows; the program is not registered yet
             Registry.CurrentUser.CreateSubKey(OpenWith).SetValue("application", "remove");
             Start();
             Raise("checkBoxRegistry", "OnClick", EventArgs.Empty);
