@@ -123,11 +123,10 @@ namespace tag
         /// </summary>
         public void ReadFiles(string[] srt)
         {
-            string[] read = srt ;
             try
             {
                 lsttext.Items.Clear();
-                 foreach (string line in read)  // // khởi tạo foreach  Read line by line
+                 foreach (string line in srt)  // // khởi tạo foreach  Read line by line
                    {
                     	// Only lines matching this pattern go into lsttext. Its first and last
                     	// entries become txtfirsttime and txtlasttime, and its count is later used
@@ -135,20 +134,20 @@ namespace tag
                     	bool alphas = System.Text.RegularExpressions.Regex.IsMatch(line, @"^[0-9]{2}:[0-9]{2}:[0-9]{2},[0-9]{3} --> [0-9]{2}:[0-9]{2}:[0-9]{2},[0-9]{3}");  //so gio la so tu  [0-99]
                 		if(alphas==true)
                 		{
-                			    int i = lsttext.Items.Add(line.ToString()); // each line to lsttext 
+                			    lsttext.Items.Add(line); // each line to lsttext 
 
                         }
                    }
             }
             catch (Exception)
             {
-                DialogResult dialog = MessageBox.Show("Your SRT is not correctly. Please check again!");
+                MessageBox.Show("Your SRT is not correctly. Please check again!");
                 
             }
                int p = lsttext.Items.Count; // kiểm tra số phần tử trên lsttext nếu bằng 0 (không có gì) thì thông báo...
 			               if(lsttext.Items.Count==0)
                 	           {
-                  DialogResult dialog = MessageBox.Show("The srt file is not correct. Because line 1 does not have 0:0:0,0 timeline.", "Invalid SRT file", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                  MessageBox.Show("The srt file is not correct. Because line 1 does not have 0:0:0,0 timeline.", "Invalid SRT file", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 		}
             		          else
             		           {
@@ -202,7 +201,7 @@ namespace tag
                         lstbox2.Items.Clear();
                  		// lstbox2 is a hidden list box used as a buffer; it holds the whole file
                  		// as one item.
-                 		int i = lstbox2.Items.Add(sr.ReadToEnd());
+                 		lstbox2.Items.Add(sr.ReadToEnd());
                         
                         sr.Close();
                 		StreamWriter sw = new StreamWriter(this.txtpath.Text, false, System.Text.Encoding.Default);
@@ -229,7 +228,7 @@ namespace tag
 					}
 			else
 				{
-                    DialogResult dialog1 = MessageBox.Show("You have not chosen the input type.", "Please choose input type!",MessageBoxButtons.OK,MessageBoxIcon.Error,MessageBoxDefaultButton.Button1);
+                    MessageBox.Show("You have not chosen the input type.", "Please choose input type!",MessageBoxButtons.OK,MessageBoxIcon.Error,MessageBoxDefaultButton.Button1);
 				}
 			
         }
@@ -238,7 +237,7 @@ namespace tag
         private void btnabout_Click(object sender, System.EventArgs e)
         {
             frmAbout frm = new frmAbout();
-            DialogResult dialogAbout = frm.ShowDialog();
+            frm.ShowDialog();
         }
         #endregion
         #region ============================================ << Drag and drop (txtpath_DragDrop) >>============================================
@@ -254,7 +253,7 @@ namespace tag
                     txtpath.Text = str.ToString();
                 else
                 {
-                    DialogResult n = MessageBox.Show("This file is not subtitle file. Please check it!", "Wrong File", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show("This file is not subtitle file. Please check it!", "Wrong File", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     return;
                 }
               
@@ -275,12 +274,12 @@ namespace tag
         private void aboutToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             frmAbout frm = new frmAbout();
-            DialogResult dialogAbout = frm.ShowDialog();
+            frm.ShowDialog();
         }
         private void openMultiSubsToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             Form frm = new Form();
-            DialogResult frm2 = frm.ShowDialog();
+            frm.ShowDialog();
         }
         private void lstMultiSubs_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
         {
@@ -291,11 +290,11 @@ namespace tag
                 // rest of the list is still added.
                 if (System.IO.Path.GetExtension(str).Equals(".srt", StringComparison.OrdinalIgnoreCase))
                 {
-                    int i = lstMultiSubs.Items.Add(str);
+                    lstMultiSubs.Items.Add(str);
                 }
                 else
                 {
-                    DialogResult n = MessageBox.Show("This file is not subtitle file. Please check it!", "Wrong File", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show("This file is not subtitle file. Please check it!", "Wrong File", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 }
             }
         }
@@ -323,7 +322,7 @@ namespace tag
                 }
                 catch (Exception ex)
                 {
-                    DialogResult dialog = MessageBox.Show(ex.Message.ToString(), "Check your Subtitle!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message.ToString(), "Check your Subtitle!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -343,7 +342,7 @@ namespace tag
                 		    // single-file Top insert. Every file gets the same txttime and text.
                 		    StreamReader sr = new StreamReader(strpath, System.Text.Encoding.Default);
                             lstbox2.Items.Clear();
-                     		int i =lstbox2.Items.Add(sr.ReadToEnd());
+                     		lstbox2.Items.Add(sr.ReadToEnd());
                             sr.Close();
                 		    StreamWriter sw = new StreamWriter(strpath, false, System.Text.Encoding.Default);
                             sw.WriteLine("1" + Environment.NewLine  + this.txttime.Text + Environment.NewLine  + this.txtyourtext.Text + Environment.NewLine) ;
@@ -401,7 +400,7 @@ namespace tag
             }
             else
             {
-                DialogResult dialogr = MessageBox.Show("Select 1 item to remove", "Error Selected! ", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                MessageBox.Show("Select 1 item to remove", "Error Selected! ", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
         }
         #endregion
@@ -414,8 +413,6 @@ namespace tag
         {
             if(txtfirsttime.Text !="" && txtlasttime.Text !="")
             {
-                bool fchkd = this.rbfirst.Checked;
-			    bool echkd = this.rbend.Checked;
                 // Enter (character 13) runs the comparison, and only once a file has filled both
                 // the first and last fields.
                 if (e.KeyChar == (char)13) //>>Datas in the text boxes are assigned to the variables
@@ -483,14 +480,14 @@ namespace tag
                 this.txttime.Text = string.Format("{0:HH:mm:ss,fff}{1}{2}{3:HH:mm:ss,fff}{4}", timeEnd, " -->", " ", timeAdd, " ");
                 if (this.ckbxDisableNotification.Checked == false)
                 {
-                   DialogResult dialog1 = MessageBox.Show("The time line after the end of your SRT has been generated in New Time Line.", "Generate Last Time", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                   MessageBox.Show("The time line after the end of your SRT has been generated in New Time Line.", "Generate Last Time", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 CompareTimeSRT(txtfirsttime.Text, txtlasttime.Text);   // Kiểm tra giờ đầu và cuối có nhỏ hơn thời gian chương trình
                 return true;
             }
             catch
             {
-               DialogResult dialog1 = MessageBox.Show( "The value of this text box is not correct subtitle format!" + "\r\n" +
+               MessageBox.Show( "The value of this text box is not correct subtitle format!" + "\r\n" +
                "Please enter correct SRT's format hour:min:sec,millisec then Enter again or check again your SRT file!", "Invalid SRT", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                return false;
             }
@@ -530,7 +527,7 @@ namespace tag
                 }
                 catch (Exception)
                 {
-                    DialogResult dialog1 = MessageBox.Show("Please enter your subtitle text correct SRT format! Ex: SRT's format: 00:00:00,000", "Invalid SRT", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show("Please enter your subtitle text correct SRT format! Ex: SRT's format: 00:00:00,000", "Invalid SRT", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 }
             }
             else  if (echkd == true) //open end
@@ -554,7 +551,7 @@ namespace tag
                 }
                 catch (Exception)
                 {
-                    DialogResult dialog1 = MessageBox.Show("Please enter your subtitle text correct SRT format! Ex: SRT's format: 00:00:00,000", "Invalid SRT", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show("Please enter your subtitle text correct SRT format! Ex: SRT's format: 00:00:00,000", "Invalid SRT", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 }
             }
         }
@@ -617,7 +614,7 @@ namespace tag
             {
                 foreach (string file in dialogOpen1.FileNames)
                 {
-                    int i = lstMultiSubs.Items.Add(file);
+                    lstMultiSubs.Items.Add(file);
                 }  
             }
         }
@@ -746,7 +743,7 @@ namespace tag
                         // "%1" is quoted so that a path with spaces arrives as a single argument.
                         // LoadFileFromExplorer reads it as the second command-line entry.
                         regkey.SetValue("", System.Windows.Forms.Application.ExecutablePath + "  \"" + "%1" + "\"");
-                        DialogResult dialog = MessageBox.Show("You can click right your srt and select on  OpenWith->TextInsertToSrt.exe" + "\r\n" +
+                        MessageBox.Show("You can click right your srt and select on  OpenWith->TextInsertToSrt.exe" + "\r\n" +
                             "Or default your srt file in list" +
                             "\r\n" + "Check it, after checked my text box declaration has green colour. " +
                             "\r\n" + "Now you only double click on srt, selected context menu  -Open With-    TextInsertToSrt, will shown  .srt refered file.",
@@ -777,12 +774,12 @@ namespace tag
                         // CheckRegistryCheckBox then reads as not registered.
                         regkey3.SetValue("application", "remove");
                         regkey3.Close();
-                        DialogResult dialog = MessageBox.Show("Deleted from list succesfully!", "Notification", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show("Deleted from list succesfully!", "Notification", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
             }
             catch (Exception)
             {
-                DialogResult dialog = MessageBox.Show("Make sure computer is not enbled protected mode. " + Environment.NewLine
+                MessageBox.Show("Make sure computer is not enbled protected mode. " + Environment.NewLine
                     + " Change in  Local setting Local policy > User Policy in local disk (c):", "Error Win 7", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -798,7 +795,7 @@ namespace tag
             System.Text.Encoding ecoding = System.Text.Encoding.Default;
             byte[] fileBuffer = new byte[4];
             System.IO.FileStream fileStream = new System.IO.FileStream(srcFile, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-            int elements = fileStream.Read(fileBuffer, 0, 4);
+            fileStream.Read(fileBuffer, 0, 4);
             fileStream.Close();
 
             if (fileBuffer[0] == 0xef && fileBuffer[1] == 0xbb && fileBuffer[2] == 0xbf)
@@ -847,7 +844,7 @@ namespace tag
             }
             else
             {
-                DialogResult dialog = MessageBox.Show("Your input text has not been found. It will be create yourtext.txt file  in TextInsertToSrt.exe folder and enter default text in your text box", "Not found your input text file!", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                MessageBox.Show("Your input text has not been found. It will be create yourtext.txt file  in TextInsertToSrt.exe folder and enter default text in your text box", "Not found your input text file!", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 txtyourtext.Text = "If you love something, you have real courage" + Environment.NewLine + "Arendelle University - The way we see the world";
             }
         }
@@ -859,7 +856,7 @@ namespace tag
             streamWrite.WriteLine(txtyourtext.Text);
             streamWrite.Close();
             streamWrite.Dispose();
-            DialogResult dialog = MessageBox.Show("Please find files in TextInsertToSrt.exe folder yourtext.txt", "Your text has been saved succesfully!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show("Please find files in TextInsertToSrt.exe folder yourtext.txt", "Your text has been saved succesfully!", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         #endregion
         #region ========================================<< Help>> ===================================================
@@ -923,7 +920,7 @@ namespace tag
             }
             catch (Exception ex)
             {
-                DialogResult dialog = MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             finally
