@@ -250,7 +250,7 @@ namespace tag
             foreach (string str in fileList)
             {
                 if (System.IO.Path.GetExtension(str).Equals(".srt", StringComparison.OrdinalIgnoreCase))
-                    txtpath.Text = str.ToString();
+                    txtpath.Text = str;
                 else
                 {
                     MessageBox.Show("This file is not subtitle file. Please check it!", "Wrong File", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
@@ -322,7 +322,7 @@ namespace tag
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Check your Subtitle!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, "Check your Subtitle!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -336,15 +336,13 @@ namespace tag
 			{
 					foreach (string item in lstMultiSubs.Items)
                     {
-                            string strpathfirst = item;
-                            string strpath = strpathfirst.ToString();
                 		    // This follows the same read-all-then-truncate order as the
                 		    // single-file Top insert. Every file gets the same txttime and text.
-                		    StreamReader sr = new StreamReader(strpath, System.Text.Encoding.Default);
+                		    StreamReader sr = new StreamReader(item, System.Text.Encoding.Default);
                             lstbox2.Items.Clear();
                      		lstbox2.Items.Add(sr.ReadToEnd());
                             sr.Close();
-                		    StreamWriter sw = new StreamWriter(strpath, false, System.Text.Encoding.Default);
+                		    StreamWriter sw = new StreamWriter(item, false, System.Text.Encoding.Default);
                             sw.WriteLine("1" + Environment.NewLine  + this.txttime.Text + Environment.NewLine  + this.txtyourtext.Text + Environment.NewLine) ;
                 		    foreach (string s in lstbox2.Items)
                         	{
@@ -367,13 +365,11 @@ namespace tag
                             // GenerateLastTime.
                             foreach (string item in lstMultiSubs.Items)
                             {
-                                    string strpathfirst = item;
-                                    string strpath = strpathfirst.ToString();
                                     String[] srt = File.ReadAllLines(item);
                                     ReadFiles(srt);
                                     if (this.lsttext.Items.Count == 0 || !GenerateLastTime(this.txtlasttime.Text))
                                         continue;
-                                 	StreamWriter sw = new StreamWriter(strpath, true, System.Text.Encoding.Default);
+                                 	StreamWriter sw = new StreamWriter(item, true, System.Text.Encoding.Default);
                                     num = this.lsttext.Items.Count;
                                     sw.WriteLine(Environment.NewLine + (num+1) +Environment.NewLine+ this.txttime.Text + Environment.NewLine + this.txtyourtext.Text );
                                     sw.Close();
@@ -675,14 +671,12 @@ namespace tag
         #region======================================<< Load subtitle on command line. >> ======================================
         public void LoadFileFromExplorer()
         {
-            string[] mycommands;
-            mycommands = Environment.GetCommandLineArgs();
+            string[] mycommands = Environment.GetCommandLineArgs();
             // Entry 0 is the program path, so a second entry means a file was passed, for example
             // through the Open with command registered in checkBoxRegistry_Click.
             if (mycommands.Length > 1)
             {
-                string fileload = Environment.GetCommandLineArgs()[1];
-                txtpath.Text = fileload.ToString();
+                txtpath.Text = mycommands[1];
                 String[] srt = File.ReadAllLines(txtpath.Text);
                 ReadFiles(srt);
             }
@@ -697,7 +691,7 @@ namespace tag
         {
             LoadFileFromExplorer();
             CheckRegistryCheckBox();
-            lblRegister.Text = "Hello " + Environment.UserName.ToString();
+            lblRegister.Text = "Hello " + Environment.UserName;
             this.strREAD();
         }
         #endregion
@@ -834,7 +828,7 @@ namespace tag
         /// </summary>
         public void strREAD()
         {
-            string pathFile = Application.StartupPath.ToString();
+            string pathFile = Application.StartupPath;
             if (File.Exists(pathFile + "\\yourtext.txt"))
             {
                 StreamReader streamReader = new StreamReader(pathFile + "\\yourtext.txt");
