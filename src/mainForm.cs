@@ -187,10 +187,7 @@ namespace tag
         #region =========================== << Choose Write Type (btnsave_Click) & Save First Line >> ===========================
         private void btnsave_Click(object sender, System.EventArgs e)
         {
-            bool rbtn1 = this.rbfirst.Checked;
-			bool rbtn2 = this.rbend.Checked;
-            
-			if(rbtn1 == true)
+			if(this.rbfirst.Checked)
 					{
        
                 		// The whole file is read and the reader closed before the writer opens,
@@ -214,7 +211,7 @@ namespace tag
                 			sw.Close();
                 		MessageBox.Show("Completed!", "Inserted to end of Srt!",MessageBoxButtons.OK,MessageBoxIcon.Information,MessageBoxDefaultButton.Button1);
 					}
-			else if(rbtn2 == true)
+			else if(this.rbend.Checked)
 					{
                 		// Append mode keeps the existing content. The leading NewLine separates
                 		// the new cue from the last one with a blank line. Its number is the count
@@ -330,9 +327,7 @@ namespace tag
         #region====================================Save change (btnsaveall)================================
         private void btnsaveall_Click(object sender, System.EventArgs e)
         {
-            bool rbtn1 = this.rbfirst.Checked;
-			bool rbtn2 = this.rbend.Checked;            
-			if(rbtn1 == true)
+			if(this.rbfirst.Checked)
 			{
 					foreach (string item in lstMultiSubs.Items)
                     {
@@ -353,7 +348,7 @@ namespace tag
                 		MessageBox.Show("Completed!", "Inserted to end of srt!",MessageBoxButtons.OK,MessageBoxIcon.Information,MessageBoxDefaultButton.Button1);
 						
 					}
-			else if(rbtn2 == true)
+			else if(this.rbend.Checked)
 					{
                             // Each file is processed in turn. ReadFiles refills lsttext and
                             // txtlasttime from that file, then GenerateLastTime recomputes txttime
