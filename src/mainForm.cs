@@ -131,8 +131,8 @@ namespace tag
                     	// Only lines matching this pattern go into lsttext. Its first and last
                     	// entries become txtfirsttime and txtlasttime, and its count is later used
                     	// as the number of existing cues.
-                    	bool alphas = System.Text.RegularExpressions.Regex.IsMatch(line, @"^[0-9]{2}:[0-9]{2}:[0-9]{2},[0-9]{3} --> [0-9]{2}:[0-9]{2}:[0-9]{2},[0-9]{3}");  //so gio la so tu  [0-99]
-                		if(alphas==true)
+                    	bool isTimingLine = System.Text.RegularExpressions.Regex.IsMatch(line, @"^[0-9]{2}:[0-9]{2}:[0-9]{2},[0-9]{3} --> [0-9]{2}:[0-9]{2}:[0-9]{2},[0-9]{3}");  //so gio la so tu  [0-99]
+                		if(isTimingLine==true)
                 		{
                 			    lsttext.Items.Add(line); // each line to lsttext 
 
@@ -158,13 +158,11 @@ namespace tag
                                 // leaves the colour as it was, as in CompareTimeSRT.
                                 try
                                 {
-                                    string lasttime = txtfirsttime.Text;
                                     // The first 12 characters of a timing line are its start time,
                                     // "HH:mm:ss,fff"; ParseExact accepts only that exact shape.
-                                    string reslts = lasttime.Substring(0, 12);
+                                    string reslts = txtfirsttime.Text.Substring(0, 12);
                                     DateTime time = DateTime.ParseExact(reslts, "HH:mm:ss,fff", System.Globalization.CultureInfo.InvariantCulture);
-                                    string lasttime1 = txttime.Text;
-                                    string reslts1 = lasttime1.Substring(0, 12);
+                                    string reslts1 = txttime.Text.Substring(0, 12);
                                     DateTime time1 = DateTime.ParseExact(reslts1, "HH:mm:ss,fff", System.Globalization.CultureInfo.InvariantCulture);
                                     // Red means the proposed start in txttime is later than the first
                                     // cue's start; green otherwise.
@@ -430,11 +428,10 @@ namespace tag
         {
             try
             {
-                string endtime = lasttime;
                 // The end time starts at index 17: twelve characters of "HH:mm:ss,fff" plus the
                 // five of " --> ". For "00:10:58,000 --> 00:10:59,500" this takes "00:10:59,500".
                 // Text shorter than 29 characters throws and falls to the catch below.
-                endtime = endtime.Substring(17, 12); // Correct lasttime
+                string endtime = lasttime.Substring(17, 12); // Correct lasttime
                 DateTime timeEnd = DateTime.ParseExact(endtime, "HH:mm:ss,fff", System.Globalization.CultureInfo.InvariantCulture);
                 // engtimeAdd2s Check the second & Adds 2s
                 timeEnd = timeEnd.AddSeconds(2);
@@ -501,11 +498,9 @@ namespace tag
             {
                 try
                 {
-                    string begintime = First;
-                    string reslts = begintime.Substring(0, 12);
+                    string reslts = First.Substring(0, 12);
                     DateTime time = DateTime.ParseExact(reslts, "HH:mm:ss,fff", System.Globalization.CultureInfo.InvariantCulture);
-                    string lasttime1 = txttime.Text;
-                    string reslts1 = lasttime1.Substring(17, 12);
+                    string reslts1 = txttime.Text.Substring(17, 12);
                     DateTime time1 = DateTime.ParseExact(reslts1, "HH:mm:ss,fff", System.Globalization.CultureInfo.InvariantCulture);
                     if (time1 > time)  // Change colour red or green
                     {
@@ -525,11 +520,9 @@ namespace tag
             {
                 try
                 {
-                   string begintime = Last;
-                    string reslts = begintime.Substring(17, 12);
+                    string reslts = Last.Substring(17, 12);
                     DateTime time = DateTime.ParseExact(reslts, "HH:mm:ss,fff", System.Globalization.CultureInfo.InvariantCulture);
-                    string lasttime1 = txttime.Text;
-                    string reslts1 = lasttime1.Substring(0, 12);
+                    string reslts1 = txttime.Text.Substring(0, 12);
                     DateTime time1 = DateTime.ParseExact(reslts1, "HH:mm:ss,fff", System.Globalization.CultureInfo.InvariantCulture);
                     if (time1 < time)  // Change colour red or green
                     {
