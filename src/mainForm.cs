@@ -402,9 +402,9 @@ namespace tag
         {
             if(txtfirsttime.Text !="" && txtlasttime.Text !="")
             {
-                // Enter (character 13) runs the comparison, and only once a file has filled both
+                // Enter runs the comparison, and only once a file has filled both
                 // the first and last fields.
-                if (e.KeyChar == (char)13) //>>Datas in the text boxes are assigned to the variables
+                if (e.KeyChar == (char)Keys.Enter) //>>Datas in the text boxes are assigned to the variables
                 {
                     CompareTimeSRT(this.txtfirsttime.Text, txtlasttime.Text);
                 }
