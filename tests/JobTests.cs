@@ -14,7 +14,7 @@ using Xunit;
 namespace tag
 {
     /// <summary>
-    /// One test a job of ../shared/JOBS.md, through mainForm as Program starts it. The handlers are
+    /// One test for each job of the window, through mainForm as Program starts it. The handlers are
     /// private, so controls are clicked through their own PerformClick or On... methods; a
     /// WinForms Timer answers the message boxes and file dialogs that the code shows.
     /// </summary>
